@@ -39,8 +39,9 @@ public partial class wordsPics : MonoBehaviour
 
   public void Start ()
   {
-      // Logs how many entries the list holds. If it reads 0, nothing has filled the list yet, and
-      // the first create call will fail.
+      // Fills the list first, so the first create call has pairs to pick from.
+      Main ();
+      // Logs how many entries the list holds.
       Debug.Log (words.Count);
       // The first round goes through the same path as every later one. It recomputes the score,
       // picks a pair and updates the labels.
@@ -203,12 +204,16 @@ public partial class wordsPics : MonoBehaviour
 
 
   /// <summary>
-  /// Shows the final-success view once the total has reached 5000, then sets up the next pair and
-  /// refreshes the score. The check runs before create, so it uses the total from the previous
-  /// round's recompute. It therefore appears one round after the last entry is solved.
+  /// Sets up the next pair, then shows the final-success view once the total has reached 5000,
+  /// and refreshes the score. The check runs after create, so it uses the total just recomputed.
+  /// It therefore appears right after the last entry is solved.
   /// </summary>
   public void replay ()
   {
+
+      // create must run before the check and before the score is saved and shown, because it
+      // rebuilds zcore from the per-index keys.
+      create ();
 
       // monkey is per instance and goes from 0 to 1 here, so the final view is turned on at most
       // once per instance life. Nothing in this class turns it back off.
@@ -218,10 +223,6 @@ public partial class wordsPics : MonoBehaviour
           monkey = 1;
       }
 
-      // create must run before the score is saved and shown, because it rebuilds zcore from the
-      // per-index keys.
-      create ();
-
       // Saves the total under "score". This key is only written here and is not read back in this
       // class, where the total always comes from the per-index keys.
       PlayerPrefs.SetInt("score", zcore);
@@ -230,6 +231,18 @@ public partial class wordsPics : MonoBehaviour
       Backgrounds();
 
   }
+
+    /// <summary>
+    /// Shows one of the backgrounds, picked at random, and hides the others.
+    /// </summary>
+    public void Backgrounds()
+    {
+        int shown = UnityEngine.Random.Range(0, backgrounds.Length);
+        for (int i=0; i<backgrounds.Length; i++)
+        {
+            backgrounds[i].SetActive(i == shown);
+        }
+    }
 
     /// <summary>
     /// Opens the store page in the system browser or store app. The game keeps running behind it.
@@ -622,9 +635,7 @@ public partial class wordsPics : MonoBehaviour
         words.Add(new List<string> { "body", "work", "Closed" });
         words.Add(new List<string> { "store", "room", "Closed" });
         words.Add(new List<string> { "water", "way", "Closed" });
-        // The first part here ends with a space, so the joined word shown after a correct answer
-        // also contains that space.
-        words.Add(new List<string> { "day ", "light", "Closed" });
+        words.Add(new List<string> { "day", "light", "Closed" });
         words.Add(new List<string> { "up", "held", "Closed" });
         words.Add(new List<string> { "up", "load", "Closed" });
         words.Add(new List<string> { "car", "hop", "Closed" });
