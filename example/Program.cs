@@ -42,7 +42,10 @@ public static class Program
         return view;
     }
 
-    static string Text(GameObject label)
+    /// <summary>
+    /// What a label reads.
+    /// </summary>
+    public static string Text(GameObject label)
     {
         return (label.GetComponent(typeof(Text)) as Text).text;
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
@@ -14,11 +13,6 @@ public class GameTests
     public GameTests()
     {
         PlayerPrefs.DeleteAll();
-    }
-
-    static string Text(GameObject label)
-    {
-        return (label.GetComponent(typeof(Text)) as Text).text;
     }
 
     /// <summary>
@@ -53,9 +47,9 @@ public class GameTests
 
         Assert.Equal(1000, game.words.Count);
         Assert.All(game.words, w => Assert.Matches("^[^ ]+ [^ ]+ (Closed|Open)$", string.Join(" ", w)));
-        Assert.Equal(game.words[game.globalNumber][0], Text(game.word1));
-        Assert.Equal(game.words[game.globalNumber][1], Text(game.word2));
-        Assert.Equal("Your Score: 0", Text(game.score));
+        Assert.Equal(game.words[game.globalNumber][0], Program.Text(game.word1));
+        Assert.Equal(game.words[game.globalNumber][1], Program.Text(game.word2));
+        Assert.Equal("Your Score: 0", Program.Text(game.score));
         Assert.Single(game.backgrounds, b => b.activeSelf);
         Assert.False(game.success.activeSelf || game.fail.activeSelf || game.finalSuccess.activeSelf);
     }
@@ -66,16 +60,16 @@ public class GameTests
         wordsPics game = Program.Build();
         ShowKind(game, "Closed");
         int index = game.globalNumber;
-        string joined = Text(game.word1) + Text(game.word2);
+        string joined = Program.Text(game.word1) + Program.Text(game.word2);
 
         game.Synonym();
         Assert.True(game.success.activeSelf);
         Assert.False(game.fail.activeSelf);
-        Assert.Equal(joined, Text(game.correctWord));
+        Assert.Equal(joined, Program.Text(game.correctWord));
         Assert.Equal(5, PlayerPrefs.GetInt("spScore" + index));
         MonoBehaviour.Advance(0.8f);
         Assert.False(game.success.activeSelf);
-        Assert.Equal("Your Score: 5", Text(game.score));
+        Assert.Equal("Your Score: 5", Program.Text(game.score));
 
         ShowKind(game, "Open");
         index = game.globalNumber;
@@ -85,7 +79,7 @@ public class GameTests
         Assert.Equal(0, PlayerPrefs.GetInt("spScore" + index));
         MonoBehaviour.Advance(0.8f);
         Assert.False(game.fail.activeSelf);
-        Assert.Equal("Your Score: 5", Text(game.score));
+        Assert.Equal("Your Score: 5", Program.Text(game.score));
     }
 
     [Fact]
@@ -93,13 +87,13 @@ public class GameTests
     {
         wordsPics game = Program.Build();
         ShowKind(game, "Open");
-        string spaced = Text(game.word1) + " " + Text(game.word2);
+        string spaced = Program.Text(game.word1) + " " + Program.Text(game.word2);
 
         game.Antonym();
         Assert.True(game.success.activeSelf);
-        Assert.Equal(spaced, Text(game.correctWord));
+        Assert.Equal(spaced, Program.Text(game.correctWord));
         MonoBehaviour.Advance(0.8f);
-        Assert.Equal("Your Score: 5", Text(game.score));
+        Assert.Equal("Your Score: 5", Program.Text(game.score));
 
         ShowKind(game, "Closed");
         int index = game.globalNumber;
@@ -108,7 +102,7 @@ public class GameTests
         Assert.False(game.success.activeSelf);
         Assert.Equal(0, PlayerPrefs.GetInt("spScore" + index));
         MonoBehaviour.Advance(0.8f);
-        Assert.Equal("Your Score: 5", Text(game.score));
+        Assert.Equal("Your Score: 5", Program.Text(game.score));
     }
 
     [Fact]
@@ -134,7 +128,7 @@ public class GameTests
         game.Synonym();
         MonoBehaviour.Advance(0.8f);
         Assert.Equal(first == 10 ? 20 : 10, game.globalNumber);
-        Assert.Equal("Your Score: 4995", Text(game.score));
+        Assert.Equal("Your Score: 4995", Program.Text(game.score));
     }
 
     [Fact]
@@ -147,7 +141,7 @@ public class GameTests
         game.Synonym();
         MonoBehaviour.Advance(0.8f);
         Assert.True(game.finalSuccess.activeSelf);
-        Assert.Equal("Your Score: 5000", Text(game.score));
+        Assert.Equal("Your Score: 5000", Program.Text(game.score));
     }
 
     [Fact]
@@ -186,11 +180,11 @@ public class GameTests
         game.Synonym();
         MonoBehaviour.Advance(0.8f);
 
-        Assert.Equal("Your Score: 5", Text(Program.Build().score));
+        Assert.Equal("Your Score: 5", Program.Text(Program.Build().score));
 
         game.reset();
         game.replay();
-        Assert.Equal("Your Score: 0", Text(game.score));
+        Assert.Equal("Your Score: 0", Program.Text(game.score));
     }
 
     [Fact]
