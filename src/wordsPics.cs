@@ -111,6 +111,12 @@ public partial class wordsPics : MonoBehaviour
     /// is wrong. Both outcomes start the same delayed move to the next pair.
     /// </summary>
     public void Synonym() {
+        // While the feedback of the last answer is shown, its waitReplay is still due, so a
+        // second press is ignored.
+        if (success.activeSelf || fail.activeSelf)
+        {
+            return;
+        }
         // Counts every answer, right or wrong. Being static, the count is shared by all instances
         // and is kept when the object is reloaded. showAd brings it back to 0 once it reaches 20.
         adNumber++;
@@ -147,6 +153,10 @@ public partial class wordsPics : MonoBehaviour
     /// shown word keeps a space between the parts.
     /// </summary>
     public void Antonym() {
+        if (success.activeSelf || fail.activeSelf)
+        {
+            return;
+        }
         adNumber++;
         // Case-sensitive match on "Open". Any other marker, including "Closed", falls through to
         // the fail branch.
@@ -166,8 +176,7 @@ public partial class wordsPics : MonoBehaviour
         if (words[globalNumber][2] != "Open") {
             fail.SetActive(true);
             AudioSource.PlayClipAtPoint(failSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position,1); // places audio source
-            // Starts one waitReplay per press. Pressing again before it finishes starts another,
-            // and each one calls replay.
+            // Starts one waitReplay per answer. Presses before it finishes are ignored above.
             StartCoroutine(waitReplay());
         }
     }
@@ -672,7 +681,7 @@ public partial class wordsPics : MonoBehaviour
         words.Add(new List<string> { "super", "human", "Closed" });
         words.Add(new List<string> { "after", "life", "Closed" });
         words.Add(new List<string> { "main", "land", "Closed" });
-        words.Add(new List<string> { "all", "over", "Closed" });
+        words.Add(new List<string> { "all", "over", "Open" });
         words.Add(new List<string> { "butter", "milk", "Closed" });
         words.Add(new List<string> { "car", "sick", "Closed" });
         words.Add(new List<string> { "cart", "wheel", "Closed" });
@@ -1021,7 +1030,7 @@ public partial class wordsPics : MonoBehaviour
         words.Add(new List<string> { "work", "station", "Closed" });
         words.Add(new List<string> { "block", "buster", "Closed" });
         words.Add(new List<string> { "bumble", "bee", "Closed" });
-        words.Add(new List<string> { "sea", "cost", "Closed" });
+        words.Add(new List<string> { "sea", "coast", "Closed" });
         words.Add(new List<string> { "neck", "lace", "Closed" });
         words.Add(new List<string> { "chest", "nut", "Closed" });
         words.Add(new List<string> { "bar", "code", "Closed" });
