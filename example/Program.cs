@@ -47,7 +47,7 @@ public static class Program
     /// </summary>
     public static string Text(GameObject label)
     {
-        return (label.GetComponent(typeof(Text)) as Text).text;
+        return label.GetComponent<Text>().text;
     }
 
     /// <summary>

@@ -100,8 +100,8 @@ public partial class wordsPics : MonoBehaviour
         // screen. They read this field, not the labels.
         globalNumber = newNumber;
 
-        (word1.GetComponent(typeof(Text)) as Text).text = string.Format("{0}", words[newNumber][0]);
-        (word2.GetComponent(typeof(Text)) as Text).text = string.Format("{0}", words[newNumber][1]);
+        word1.GetComponent<Text>().text = string.Format("{0}", words[newNumber][0]);
+        word2.GetComponent<Text>().text = string.Format("{0}", words[newNumber][1]);
 
     }
 
@@ -127,7 +127,7 @@ public partial class wordsPics : MonoBehaviour
             // Marks this index solved. The new value only shows up in the score when create next
             // recomputes zcore during replay.
             PlayerPrefs.SetInt("spScore" + globalNumber,5);
-            (correctWord.GetComponent(typeof(Text)) as Text).text = words[globalNumber][0] + words[globalNumber][1];
+            correctWord.GetComponent<Text>().text = words[globalNumber][0] + words[globalNumber][1];
             // The success overlay stays visible until waitReplay turns it off 0.8 seconds later.
             success.SetActive(true);
             // Plays at the main camera's position at full volume, so the sound is heard at normal
@@ -165,7 +165,7 @@ public partial class wordsPics : MonoBehaviour
             // Uses the same per-index key and value 5 as Synonym, so both answer types add to the
             // same total.
             PlayerPrefs.SetInt("spScore" + globalNumber,5);
-            (correctWord.GetComponent(typeof(Text)) as Text).text = words[globalNumber][0] + " " + words[globalNumber][1];
+            correctWord.GetComponent<Text>().text = words[globalNumber][0] + " " + words[globalNumber][1];
             success.SetActive(true);
             AudioSource.PlayClipAtPoint(successSound, GameObject.FindGameObjectWithTag("MainCamera").transform.position,1); // places audio source
             StartCoroutine(waitReplay());
@@ -235,7 +235,7 @@ public partial class wordsPics : MonoBehaviour
       // Saves the total under "score". This key is only written here and is not read back in this
       // class, where the total always comes from the per-index keys.
       PlayerPrefs.SetInt("score", zcore);
-      (score.GetComponent(typeof(Text)) as Text).text = "Your Score: " + zcore;
+      score.GetComponent<Text>().text = "Your Score: " + zcore;
       // Backgrounds is called on every round after the labels and score are set.
       Backgrounds();
 

@@ -1,5 +1,4 @@
 // Stands in for the Unity engine: its scene objects, with the members that the game calls.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -55,11 +54,11 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// The first component of the given type, or null when there is none.
+        /// The first component of type T, or null when there is none.
         /// </summary>
-        public Component GetComponent(Type type)
+        public T GetComponent<T>() where T : Component
         {
-            return components.Find(type.IsInstanceOfType);
+            return components.Find(c => c is T) as T;
         }
 
         public void SetActive(bool value)
