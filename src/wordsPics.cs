@@ -100,8 +100,8 @@ public partial class wordsPics : MonoBehaviour
         // screen. They read this field, not the labels.
         globalNumber = newNumber;
 
-        word1.GetComponent<Text>().text = string.Format("{0}", words[newNumber][0]);
-        word2.GetComponent<Text>().text = string.Format("{0}", words[newNumber][1]);
+        word1.GetComponent<Text>().text = words[newNumber][0];
+        word2.GetComponent<Text>().text = words[newNumber][1];
 
     }
 
