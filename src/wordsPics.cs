@@ -40,7 +40,7 @@ public partial class wordsPics : MonoBehaviour
   public void Start ()
   {
       // Fills the list first, so the first create call has pairs to pick from.
-      Main ();
+      fillWords ();
       // Logs how many entries the list holds.
       Debug.Log (words.Count);
       // The first round goes through the same path as every later one. It recomputes the score,
@@ -61,12 +61,12 @@ public partial class wordsPics : MonoBehaviour
         // add the saved totals on top of the previous round's total.
         zcore = 0;
         // Each solved entry stores 5 under "spScore" plus its index, and unsolved entries read as
-        // 0. With the 1000 entries added in Main, the largest total is 5 * 1000 = 5000. So zcore
+        // 0. With the 1000 entries added in fillWords, the largest total is 5 * 1000 = 5000. So zcore
         // counts solved entries times five.
         for (int i=0; i<words.Count; i++)
         {
             // The key uses the list index, not the word text. Reordering, inserting or removing
-            // entries in Main therefore moves saved progress onto different pairs.
+            // entries in fillWords therefore moves saved progress onto different pairs.
             zcore = zcore + PlayerPrefs.GetInt("spScore" + i);
         }
 
@@ -78,7 +78,7 @@ public partial class wordsPics : MonoBehaviour
         if (zcore != 5000)
         {
             // Keeps drawing until it lands on an index not yet marked solved (value 5). Entries
-            // that appear twice in Main have separate indices, so each copy must be solved on its
+            // that appear twice in fillWords have separate indices, so each copy must be solved on its
             // own.
             while (PlayerPrefs.GetInt("spScore" + newNumber) == 5)
             {
@@ -289,7 +289,7 @@ public partial class wordsPics : MonoBehaviour
     /// are appended, so calling this twice doubles the list. That would shift the count that the
     /// 5000 total is measured against.
     /// </summary>
-    public void Main()
+    public void fillWords()
     {
         // Entry order sets each pair's saved-progress index. Only append new pairs at the end if
         // existing players' progress should keep pointing at the same words.
