@@ -16,7 +16,7 @@ public partial class wordsPics : MonoBehaviour
     [NonSerialized]
     public static int word;
     [NonSerialized]
-    public static int zcore;
+    public static int totalScore;
     public int globalNumber;
     public int monkey;
     public GameObject finalSuccess;
@@ -57,17 +57,17 @@ public partial class wordsPics : MonoBehaviour
     public void create()
     {
 
-        // zcore is static, so it must start from zero before the sum. Otherwise each round would
+        // totalScore is static, so it must start from zero before the sum. Otherwise each round would
         // add the saved totals on top of the previous round's total.
-        zcore = 0;
+        totalScore = 0;
         // Each solved entry stores 5 under "spScore" plus its index, and unsolved entries read as
-        // 0. With the 1000 entries added in fillWords, the largest total is 5 * 1000 = 5000. So zcore
+        // 0. With the 1000 entries added in fillWords, the largest total is 5 * 1000 = 5000. So totalScore
         // counts solved entries times five.
         for (int i=0; i<words.Count; i++)
         {
             // The key uses the list index, not the word text. Reordering, inserting or removing
             // entries in fillWords therefore moves saved progress onto different pairs.
-            zcore = zcore + PlayerPrefs.GetInt("spScore" + i);
+            totalScore = totalScore + PlayerPrefs.GetInt("spScore" + i);
         }
 
         // The upper bound of Random.Range for ints is exclusive, so the index stays within 0 ..
@@ -75,7 +75,7 @@ public partial class wordsPics : MonoBehaviour
         int newNumber = UnityEngine.Random.Range(0, words.Count);
         // When the total is exactly 5000, the re-pick loop is skipped, so whatever index was drawn
         // is shown, solved or not.
-        if (zcore != 5000)
+        if (totalScore != 5000)
         {
             // Keeps drawing until it lands on an index not yet marked solved (value 5). Entries
             // that appear twice in fillWords have separate indices, so each copy must be solved on its
@@ -87,9 +87,9 @@ public partial class wordsPics : MonoBehaviour
                 // of tries grows as fewer unsolved entries remain.
                 newNumber = UnityEngine.Random.Range(0, words.Count);
 
-                // zcore is not changed inside this loop, so this test gives the same answer on
+                // totalScore is not changed inside this loop, so this test gives the same answer on
                 // every pass as it did on entry.
-                if(zcore >= 5000)
+                if(totalScore >= 5000)
                 {
                     break;
                 }
@@ -125,7 +125,7 @@ public partial class wordsPics : MonoBehaviour
         if (words[globalNumber][2] == "Closed")
         {
             // Marks this index solved. The new value only shows up in the score when create next
-            // recomputes zcore during replay.
+            // recomputes totalScore during replay.
             PlayerPrefs.SetInt("spScore" + globalNumber,5);
             correctWord.GetComponent<Text>().text = words[globalNumber][0] + words[globalNumber][1];
             // The success overlay stays visible until waitReplay turns it off 0.8 seconds later.
@@ -221,12 +221,12 @@ public partial class wordsPics : MonoBehaviour
   {
 
       // create must run before the check and before the score is saved and shown, because it
-      // rebuilds zcore from the per-index keys.
+      // rebuilds totalScore from the per-index keys.
       create ();
 
       // monkey is per instance and goes from 0 to 1 here, so the final view is turned on at most
       // once per instance life. Nothing in this class turns it back off.
-      if(zcore >= 5000 && monkey == 0)
+      if(totalScore >= 5000 && monkey == 0)
       {
           finalSuccess.SetActive(true);
           monkey = 1;
@@ -234,8 +234,8 @@ public partial class wordsPics : MonoBehaviour
 
       // Saves the total under "score". This key is only written here and is not read back in this
       // class, where the total always comes from the per-index keys.
-      PlayerPrefs.SetInt("score", zcore);
-      score.GetComponent<Text>().text = "Your Score: " + zcore;
+      PlayerPrefs.SetInt("score", totalScore);
+      score.GetComponent<Text>().text = "Your Score: " + totalScore;
       // Backgrounds is called on every round after the labels and score are set.
       Backgrounds();
 
@@ -270,7 +270,7 @@ public partial class wordsPics : MonoBehaviour
     }
 
     /// <summary>
-    /// DeleteAll clears every PlayerPrefs key, including all per-index progress and "score". zcore
+    /// DeleteAll clears every PlayerPrefs key, including all per-index progress and "score". totalScore
     /// and the score label keep their old values until the next create recomputes them.
     /// </summary>
     public void reset() {
