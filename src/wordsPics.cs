@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-[Serializable]
 [RequireComponent(typeof(AudioSource))]
 public partial class wordsPics : MonoBehaviour
 {
@@ -13,9 +12,7 @@ public partial class wordsPics : MonoBehaviour
     public GameObject score;
     public int number;
     public int number2;
-    [NonSerialized]
     public static int word;
-    [NonSerialized]
     public static int totalScore;
     public int globalNumber;
     public int monkey;
@@ -28,7 +25,6 @@ public partial class wordsPics : MonoBehaviour
     public GameObject correctWord;
     public GameObject[] backgrounds;
     public GameObject inter;
-    [NonSerialized]
     public static int adNumber = 0;
     public GameObject[] awards;
     public GameObject awardwin;
